@@ -85,25 +85,25 @@ namespace WorldMaps
         }
     }
     /// <summary>
-    /// This format uses {1}/{0}/{2}, putting y before x and zoom last.
+    /// This format uses {2}/{0}/{1}, zoom, then x, then y, as the tile server serves them.
     /// </summary>
     public class OpenStreetMaps : MainTileSourceBase
     {
         public string Name { get { return "OpenStreetMaps"; } }
         public OpenStreetMaps()
-            : base("http://c.tile.openstreetmap.org/{1}/{0}/{2}.png")
+            : base("http://c.tile.openstreetmap.org/{2}/{0}/{1}.png")
         {
 
         }
     }
     /// <summary>
-    /// Zoom, then x, then y, from {2}/{0}/{1}.
+    /// Zoom, then row (y), then column (x), from {2}/{1}/{0}, as the MapServer serves them.
     /// </summary>
     public class ArcGISMaps : MainTileSourceBase
     {
         public string Name { get { return "ArcGISMaps"; } }
         public ArcGISMaps()
-            : base(@"http://services.arcgisonline.com/ArcGIS/rest/services/World_Topo_Map/MapServer/tile/{2}/{0}/{1}")
+            : base(@"http://services.arcgisonline.com/ArcGIS/rest/services/World_Topo_Map/MapServer/tile/{2}/{1}/{0}")
         {
 
         }
