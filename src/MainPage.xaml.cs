@@ -131,12 +131,13 @@ namespace WorldMaps
         }
         DateTime dt;
         /// <summary>
-        /// The tick only creates a client; no CatchFriend request is sent from the shown code.
+        /// Each tick asks the service where the friend whose ID is typed in TxtFriendID is now.
         /// </summary>
         private void dispatcherTimer_Tick(object sender, EventArgs e)
         {
             WorldCupDataClient clint = new WorldCupDataClient();
-
+            clint.CatchFriendCompleted += clint_CatchFriendCompleted;
+            clint.CatchFriendAsync(Convert.ToInt32(TxtFriendID.Text));
         }
 
         private void clint_CatchFriendCompleted(object sender, CatchFriendCompletedEventArgs e)
@@ -147,11 +148,11 @@ namespace WorldMaps
             // reply always draws.
             if (dt!=e.Result.CatchTime)
             {
-                // The service string is parsed as "second,first": element 1 becomes latitude and
-                // element 0 longitude, the reverse of the "lat,lon" order UpdatePosition sends. A
-                // string without a comma throws IndexOutOfRange here.
-                myfriend.Location = new GeoCoordinate(Convert.ToDouble(e.Result.CatchPosistion.Split(',')[1]),
-                 Convert.ToDouble(e.Result.CatchPosistion.Split(',')[0]));
+                // The service string is parsed as "lat,lon", the order UpdatePosition sends: element 0
+                // becomes latitude and element 1 longitude. A string without a comma throws
+                // IndexOutOfRange here.
+                myfriend.Location = new GeoCoordinate(Convert.ToDouble(e.Result.CatchPosistion.Split(',')[0]),
+                 Convert.ToDouble(e.Result.CatchPosistion.Split(',')[1]));
 
                 myfriend.Content = string.Format("Time = {0} meassage {1}", e.Result.CatchTime.ToString(), e.Result.CatchText);
                 // The cast throws InvalidOperationException when CatchTime is null, after Location
