@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Device.Location;
 using System.Windows;
 using System.Windows.Controls;
@@ -62,9 +63,11 @@ namespace WorldMaps
 
         private void CheckBox_Click(object sender, RoutedEventArgs e)
         {
-            // Each click adds the bound source on top of earlier ones; unchecking does not remove
-            // it, so layers accumulate in click order.
-            MainLayer.TileSources.Add((TileSource)((CheckBox)sender).DataContext);
+            // Ticking adds the bound source on top of earlier ones; unticking removes it again.
+            if (((CheckBox)sender).IsChecked == true)
+                MainLayer.TileSources.Add((TileSource)((CheckBox)sender).DataContext);
+            else
+                MainLayer.TileSources.Remove((TileSource)((CheckBox)sender).DataContext);
            
         }
 
@@ -112,7 +115,7 @@ namespace WorldMaps
             WorldCupDataClient clint = new WorldCupDataClient();
             clint.UpdateCatchMeAsync(
                 Convert.ToInt32(TxtID.Text),
-                string.Format("{0},{1}",e.Latitude,e.Longitude),
+                string.Format(CultureInfo.InvariantCulture, "{0},{1}",e.Latitude,e.Longitude),
                 txtname.Text);
 
             mepoint.Location = new GeoCoordinate(e.Latitude, e.Longitude);
@@ -135,24 +138,29 @@ namespace WorldMaps
         /// </summary>
         private void dispatcherTimer_Tick(object sender, EventArgs e)
         {
+            // An empty or non-numeric friend ID asks nothing until a number is typed.
+            int friendID;
+            if (!int.TryParse(TxtFriendID.Text, out friendID))
+                return;
             WorldCupDataClient clint = new WorldCupDataClient();
             clint.CatchFriendCompleted += clint_CatchFriendCompleted;
-            clint.CatchFriendAsync(Convert.ToInt32(TxtFriendID.Text));
+            clint.CatchFriendAsync(friendID);
         }
 
         private void clint_CatchFriendCompleted(object sender, CatchFriendCompletedEventArgs e)
         {
 
+            // A failed call or an unknown friend ID (null reply) is skipped; the next tick asks again.
             // Only a changed CatchTime redraws the friend pin, so repeated replies with the same
             // time leave the pin alone. dt starts as default(DateTime), so the first non-null
             // reply always draws.
-            if (dt!=e.Result.CatchTime)
+            if (e.Error == null && e.Result != null && dt!=e.Result.CatchTime)
             {
-                // The service string is parsed as "lat,lon", the order UpdatePosition sends: element 0
-                // becomes latitude and element 1 longitude. A string without a comma throws
-                // IndexOutOfRange here.
-                myfriend.Location = new GeoCoordinate(Convert.ToDouble(e.Result.CatchPosistion.Split(',')[0]),
-                 Convert.ToDouble(e.Result.CatchPosistion.Split(',')[1]));
+                // The service string is parsed as "lat,lon" with '.' decimals, as UpdatePosition sends
+                // it: element 0 becomes latitude and element 1 longitude. A string without a comma
+                // throws IndexOutOfRange here.
+                myfriend.Location = new GeoCoordinate(Convert.ToDouble(e.Result.CatchPosistion.Split(',')[0], CultureInfo.InvariantCulture),
+                 Convert.ToDouble(e.Result.CatchPosistion.Split(',')[1], CultureInfo.InvariantCulture));
 
                 myfriend.Content = string.Format("Time = {0} meassage {1}", e.Result.CatchTime.ToString(), e.Result.CatchText);
                 // The cast throws InvalidOperationException when CatchTime is null, after Location
@@ -173,14 +181,16 @@ namespace WorldMaps
                 // The handler is attached after the async call starts; the completion is posted
                 // back, so it still fires here, but each click adds a new client and handler.
                 clint.CatchMeGetIDAsync(txtname.Text,
-                    string.Format("{0},{1}", mapcontrols.Center.Latitude, mapcontrols.Center.Longitude));
+                    string.Format(CultureInfo.InvariantCulture, "{0},{1}", mapcontrols.Center.Latitude, mapcontrols.Center.Longitude));
                 clint.CatchMeGetIDCompleted += new EventHandler<CatchMeGetIDCompletedEventArgs>(clint_CatchMeGetIDCompleted);
  
         }
 
         private void clint_CatchMeGetIDCompleted(object sender, CatchMeGetIDCompletedEventArgs e)
         {
-            TxtID.Text = e.Result.CatchID.ToString();
+            // A failed call (e.g. no network) leaves the ID as it was.
+            if (e.Error == null)
+                TxtID.Text = e.Result.CatchID.ToString();
         }
 
         private void friendcatch(object sender, RoutedEventArgs e)
